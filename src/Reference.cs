@@ -132,6 +132,476 @@ namespace DeRegisterClient.ServiceReference1 {
         ReportsDirectory = 3,
     }
     
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserType", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum UserType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Unknown = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Administrator = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        User = 2,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="PreFetchStatus", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum PreFetchStatus : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotStarted = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Completed = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Failed = 2,
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="CaseOverview", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class CaseOverview : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ServiceTag { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public CaseStatus Status { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="CloudUIEntity", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class CloudUIEntity : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ClientId { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Url { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ConnectivityResult", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class ConnectivityResult : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public NetworkValidationType ValidationType { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsSuccess { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomerHeaderType", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class CustomerHeaderType : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CompanyName { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FirstName { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string LastName { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EmailAddress { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string PreferredLanguage { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="Device", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class Device : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ServiceTag { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Model { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public CredentialType CredentialType { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public EntitlementType Entitlement { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public CaseStatus CaseStatus { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeviceGroupTestResult", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class DeviceGroupTestResult : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public DeviceGroupErrorCode ErrorCode { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int GroupId { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeviceList", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class DeviceList : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Device[] Devices { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TotalCount { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeviceType", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class DeviceType : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="DiagnosticCredentials", Namespace="http://schemas.datacontract.org/2004/07/PhoneHomeCapability.DataContracts")]
+    public partial class DiagnosticCredentials : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public CredentialType CredentialType { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserName { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Password { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="GroupAssetsDeviceModel", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class GroupAssetsDeviceModel : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public CredentialType CredentialType { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int DeviceCount { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="GroupInformation", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class GroupInformation : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int GroupId { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string GroupName { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string GroupDescription { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] ServiceTags { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="Preferences", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class Preferences : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool TorritixUpdateSoftware { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool MaintenanceMode { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="Proxy", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class Proxy : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool UseProxy { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Address { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Port { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserName { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Password { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProxyTestResult", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class ProxyTestResult : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ProxyTestResultCode ResultCode { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="SmtpSettings", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class SmtpSettings : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Server { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Port { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserName { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Password { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="SmtpTestResult", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class SmtpTestResult : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsSuccess { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public SmtpTestResultCode ResultCode { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="SystemCredential", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class SystemCredential : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserName { get; set; }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Password { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="SystemCredentialTestResult", Namespace="http://schemas.datacontract.org/2004/07/Torritix.Services.Ph.Ome.PhomePluginWCFService")]
+    public partial class SystemCredentialTestResult : object {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public RestErrorCode ErrorCode { get; set; }
+    }
+    
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference1.IPhomePluginWCFService")]
+    public interface IPhomePluginWCFService {
+        [System.ServiceModel.OperationContractAttribute()]
+        GroupAssetsDeviceModel[] GetDeviceTypesForDevicesinGroup(long groupId);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<GroupAssetsDeviceModel[]> GetDeviceTypesForDevicesinGroupAsync(long groupId);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.Generic.Dictionary<string, string> GetGroupAndDeviceCounts();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<string, string>> GetGroupAndDeviceCountsAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        void ValidateDevice();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task ValidateDeviceAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        UserType GetUserType(string SID);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<UserType> GetUserTypeAsync(string SID);
+        [System.ServiceModel.OperationContractAttribute()]
+        string GetVersionNumber();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<string> GetVersionNumberAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        string GetOMEVersionNumber();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<string> GetOMEVersionNumberAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        string GetClientId();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<string> GetClientIdAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        bool CheckConnectivity();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<bool> CheckConnectivityAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        void DeRegisterClient(string message);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task DeRegisterClientAsync(string message);
+        [System.ServiceModel.OperationContractAttribute()]
+        bool CheckOnlyInternetConnectivity();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<bool> CheckOnlyInternetConnectivityAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        string GetValueFromRegistry(EnumsRegistryEntry registryEntry);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<string> GetValueFromRegistryAsync(EnumsRegistryEntry registryEntry);
+        [System.ServiceModel.OperationContractAttribute()]
+        void UpdateDiagsCollStatus(string diagsToolType, ProgressDetail progressDetail);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task UpdateDiagsCollStatusAsync(string diagsToolType, ProgressDetail progressDetail);
+        [System.ServiceModel.OperationContractAttribute()]
+        void PersistPendingDiagnostics();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task PersistPendingDiagnosticsAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        void ExecutePendingDiagnostics(object serviceTag, object diagTool, object queueType);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task ExecutePendingDiagnosticsAsync(object serviceTag, object diagTool, object queueType);
+        [System.ServiceModel.OperationContractAttribute()]
+        ProxyTestResult TestInternetConnectivity(Proxy proxy);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<ProxyTestResult> TestInternetConnectivityAsync(Proxy proxy);
+        [System.ServiceModel.OperationContractAttribute()]
+        bool IsFreshInstall();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<bool> IsFreshInstallAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        bool ShowFirstTimeSetupDialog();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<bool> ShowFirstTimeSetupDialogAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        OperationStatus UpdatePreferEmailLanguage(string selLanguage);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<OperationStatus> UpdatePreferEmailLanguageAsync(string selLanguage);
+        [System.ServiceModel.OperationContractAttribute()]
+        PreFetchStatus GetPreFetchStatus();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<PreFetchStatus> GetPreFetchStatusAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        CaseOverview[] GetAllCaseOverviews();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<CaseOverview[]> GetAllCaseOverviewsAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        DeviceType[] GetSupportedDeviceTypes();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<DeviceType[]> GetSupportedDeviceTypesAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        Device[] GetAllSupportedDevices();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<Device[]> GetAllSupportedDevicesAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        DeviceList GetProcessedDevices(int skip, int take, int page, int pageSize);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<DeviceList> GetProcessedDevicesAsync(int skip, int take, int page, int pageSize);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.Generic.Dictionary<string, string> ExecuteRunDiagnosticsJob(string deviceServiceTag);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<string, string>> ExecuteRunDiagnosticsJobAsync(string deviceServiceTag);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Collections.Generic.Dictionary<string, string> GetCollectionStatus(string deviceServiceTag);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<System.Collections.Generic.Dictionary<string, string>> GetCollectionStatusAsync(string deviceServiceTag);
+        [System.ServiceModel.OperationContractAttribute()]
+        string[] GetProgressDetailOptions();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<string[]> GetProgressDetailOptionsAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        ProgressDetail GetProgressDetails();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<ProgressDetail> GetProgressDetailsAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        DiagnosticCredentials GetDeviceCredentials(string deviceServiceTag);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<DiagnosticCredentials> GetDeviceCredentialsAsync(string deviceServiceTag);
+        [System.ServiceModel.OperationContractAttribute()]
+        OperationStatus UpdateDeviceCredentials(DiagnosticCredentials diagnosticCredentials, string seviceTag);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<OperationStatus> UpdateDeviceCredentialsAsync(DiagnosticCredentials diagnosticCredentials, string seviceTag);
+        [System.ServiceModel.OperationContractAttribute()]
+        bool ShowEditCredentialReminder();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<bool> ShowEditCredentialReminderAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        OperationStatus SetShowEditCredentialReminder(bool newState);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<OperationStatus> SetShowEditCredentialReminderAsync(bool newState);
+        [System.ServiceModel.OperationContractAttribute()]
+        OperationStatus ResetCredentials(string serviceTag);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<OperationStatus> ResetCredentialsAsync(string serviceTag);
+        [System.ServiceModel.OperationContractAttribute()]
+        CustomerHeaderType GetCustomerInfo();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<CustomerHeaderType> GetCustomerInfoAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        OperationStatus UpdateCustomerInfo(CustomerHeaderType customerInfo);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<OperationStatus> UpdateCustomerInfoAsync(CustomerHeaderType customerInfo);
+        [System.ServiceModel.OperationContractAttribute()]
+        DiagnosticCredentials[] GetCredentials();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<DiagnosticCredentials[]> GetCredentialsAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        OperationStatus UpdateCredentials(DiagnosticCredentials[] credentials);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<OperationStatus> UpdateCredentialsAsync(DiagnosticCredentials[] credentials);
+        [System.ServiceModel.OperationContractAttribute()]
+        SystemCredential GetSystemCredentials();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<SystemCredential> GetSystemCredentialsAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        SystemCredentialTestResult UpdateSystemCredential(SystemCredential credentials, bool triggerGetInventory);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<SystemCredentialTestResult> UpdateSystemCredentialAsync(SystemCredential credentials, bool triggerGetInventory);
+        [System.ServiceModel.OperationContractAttribute()]
+        SmtpSettings GetSmtpSettings();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<SmtpSettings> GetSmtpSettingsAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        SmtpTestResult UpdateSmtpSettings(SmtpSettings creds);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<SmtpTestResult> UpdateSmtpSettingsAsync(SmtpSettings creds);
+        [System.ServiceModel.OperationContractAttribute()]
+        Proxy GetProxySettings();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<Proxy> GetProxySettingsAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        Proxy GetProxySettingsForConnection();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<Proxy> GetProxySettingsForConnectionAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        ProxyTestResult UpdateProxySettings(Proxy proxy);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<ProxyTestResult> UpdateProxySettingsAsync(Proxy proxy);
+        [System.ServiceModel.OperationContractAttribute()]
+        int GetUICulture();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<int> GetUICultureAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        Preferences GetPluginPreferences();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<Preferences> GetPluginPreferencesAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        bool GetTorritixUpdateSoftware();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<bool> GetTorritixUpdateSoftwareAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        void TriggerAutoUpdate();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task TriggerAutoUpdateAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        OperationStatus UpdatePluginPreferences(Preferences preference);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<OperationStatus> UpdatePluginPreferencesAsync(Preferences preference);
+        [System.ServiceModel.OperationContractAttribute()]
+        bool InMaintenanceMode();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<bool> InMaintenanceModeAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        bool IsDiagnosticsEnabled();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<bool> IsDiagnosticsEnabledAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        OperationStatus SetDiagnosticsEnabled(bool enabled);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<OperationStatus> SetDiagnosticsEnabledAsync(bool enabled);
+        [System.ServiceModel.OperationContractAttribute()]
+        bool IsInventoryEnabled();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<bool> IsInventoryEnabledAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        OperationStatus SetInventoryEnabled(bool enabled);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<OperationStatus> SetInventoryEnabledAsync(bool enabled);
+        [System.ServiceModel.OperationContractAttribute()]
+        CloudUIEntity GetCloudUIInfo();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<CloudUIEntity> GetCloudUIInfoAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        void ExecuteNetworkValidationTest(NetworkValidationType[] validationType, bool justPingServer);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task ExecuteNetworkValidationTestAsync(NetworkValidationType[] validationType, bool justPingServer);
+        [System.ServiceModel.OperationContractAttribute()]
+        ConnectivityResult[] GetNetworkValidationTestReport();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<ConnectivityResult[]> GetNetworkValidationTestReportAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        ConnectivityResult[] GetRestException();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<ConnectivityResult[]> GetRestExceptionAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        DeviceList GetProcessedDevicesForGroup(int skip, int take, int page, int pageSize, int groupId);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<DeviceList> GetProcessedDevicesForGroupAsync(int skip, int take, int page, int pageSize, int groupId);
+        [System.ServiceModel.OperationContractAttribute()]
+        DeviceGroupTestResult SaveGroupDetails(string groupName, string groupDescription);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<DeviceGroupTestResult> SaveGroupDetailsAsync(string groupName, string groupDescription);
+        [System.ServiceModel.OperationContractAttribute()]
+        DeviceGroupTestResult UpdateGroupDetails(int groupId, string groupName, string groupDescription);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<DeviceGroupTestResult> UpdateGroupDetailsAsync(int groupId, string groupName, string groupDescription);
+        [System.ServiceModel.OperationContractAttribute()]
+        DeviceGroupTestResult DeleteGroup(int groupId);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<DeviceGroupTestResult> DeleteGroupAsync(int groupId);
+        [System.ServiceModel.OperationContractAttribute()]
+        GroupInformation[] GetAllGroups();
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<GroupInformation[]> GetAllGroupsAsync();
+        [System.ServiceModel.OperationContractAttribute()]
+        DeviceGroupTestResult ManageDevicesForGroup(int groupId, string[] devicesAddedToGroup, string[] devicesRemovedFromGroup);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<DeviceGroupTestResult> ManageDevicesForGroupAsync(int groupId, string[] devicesAddedToGroup, string[] devicesRemovedFromGroup);
+        [System.ServiceModel.OperationContractAttribute()]
+        DeviceGroupTestResult UpdateGroupContactDetails(long groupId, CustomerHeaderType customerInfo);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<DeviceGroupTestResult> UpdateGroupContactDetailsAsync(long groupId, CustomerHeaderType customerInfo);
+        [System.ServiceModel.OperationContractAttribute()]
+        CustomerHeaderType GetContactDetailsForGroup(long groupId);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<CustomerHeaderType> GetContactDetailsForGroupAsync(long groupId);
+        [System.ServiceModel.OperationContractAttribute()]
+        DeviceGroupTestResult UpdateGroupDeviceModelCredentials(long groupId, DiagnosticCredentials credential);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<DeviceGroupTestResult> UpdateGroupDeviceModelCredentialsAsync(long groupId, DiagnosticCredentials credential);
+        [System.ServiceModel.OperationContractAttribute()]
+        DiagnosticCredentials[] GetGroupCredentalsForAllDeviceModels(long groupId);
+        [System.ServiceModel.OperationContractAttribute()]
+        System.Threading.Tasks.Task<DiagnosticCredentials[]> GetGroupCredentalsForAllDeviceModelsAsync(long groupId);
+    }
+    
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class PhomePluginWCFServiceClient : System.ServiceModel.ClientBase<DeRegisterClient.ServiceReference1.IPhomePluginWCFService>, DeRegisterClient.ServiceReference1.IPhomePluginWCFService {
@@ -140,15 +610,15 @@ namespace DeRegisterClient.ServiceReference1 {
         }
         
         public PhomePluginWCFServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                base() {
         }
         
         public PhomePluginWCFServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base() {
         }
         
         public PhomePluginWCFServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base() {
         }
         
         public PhomePluginWCFServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
