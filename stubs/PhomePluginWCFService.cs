@@ -116,7 +116,7 @@ namespace PhomePluginWCFServiceStandIn {
 
         // Settings
         public ProxyTestResult UpdateProxySettings(Proxy proxy) {
-            if (proxy == null || InvalidProxy(proxy)) return new ProxyTestResult { ResultCode = ProxyTestResultCode.InvalidProxySettings };
+            if (InvalidProxy(proxy)) return new ProxyTestResult { ResultCode = ProxyTestResultCode.InvalidProxySettings };
             this.proxy = proxy;
             return new ProxyTestResult { ResultCode = proxy.UseProxy ? ProxyTestResultCode.ProxySettingsApplied : ProxyTestResultCode.ProxySettingsRevoked };
         }
@@ -125,7 +125,7 @@ namespace PhomePluginWCFServiceStandIn {
         public Proxy GetProxySettingsForConnection() => proxy != null && proxy.UseProxy ? proxy : null;
 
         public SmtpTestResult UpdateSmtpSettings(SmtpSettings creds) {
-            if (string.IsNullOrEmpty(creds?.Server)) return new SmtpTestResult { ResultCode = SmtpTestResultCode.SmtpError };
+            if (string.IsNullOrEmpty(creds.Server)) return new SmtpTestResult { ResultCode = SmtpTestResultCode.SmtpError };
             if (!Reachable(creds.Server, creds.Port)) return new SmtpTestResult { ResultCode = SmtpTestResultCode.SmtpConnectFailure };
             smtp = creds;
             return new SmtpTestResult { IsSuccess = true };
@@ -134,7 +134,7 @@ namespace PhomePluginWCFServiceStandIn {
         public SmtpSettings GetSmtpSettings() => smtp;
 
         public OperationStatus UpdateCustomerInfo(CustomerHeaderType customerInfo) {
-            if (customerInfo?.EmailAddress?.Contains('@') != true) return OperationStatus.ValidationError;
+            if (customerInfo.EmailAddress?.Contains('@') != true) return OperationStatus.ValidationError;
             customer = customerInfo;
             return OperationStatus.Succeeded;
         }
@@ -204,7 +204,7 @@ namespace PhomePluginWCFServiceStandIn {
         }
 
         public SystemCredentialTestResult UpdateSystemCredential(SystemCredential credentials, bool triggerGetInventory) {
-            bool refused = string.IsNullOrEmpty(credentials?.UserName) || string.IsNullOrEmpty(credentials.Password);
+            bool refused = string.IsNullOrEmpty(credentials.UserName) || string.IsNullOrEmpty(credentials.Password);
             if (!refused) systemCredential = credentials;
             if (triggerGetInventory) preFetch = refused ? PreFetchStatus.Failed : PreFetchStatus.Completed;
             return new SystemCredentialTestResult { ErrorCode = refused ? RestErrorCode.InvalidSystemCredential : RestErrorCode.Success };
