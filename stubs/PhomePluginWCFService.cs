@@ -56,6 +56,8 @@ namespace PhomePluginWCFServiceStandIn {
 
         private GroupInformation FindGroup(long groupId) => groups.Find(g => g.GroupId == groupId);
 
+        private string[] GroupMembers(long groupId) => FindGroup(groupId)?.ServiceTags ?? new string[0];
+
         private static DeviceGroupTestResult GroupResult(DeviceGroupErrorCode code, int groupId = 0) => new DeviceGroupTestResult { ErrorCode = code, GroupId = groupId };
 
         private static bool InvalidProxy(Proxy p) => p != null && p.UseProxy && (string.IsNullOrEmpty(p.Address) || p.Port <= 0);
@@ -230,7 +232,7 @@ namespace PhomePluginWCFServiceStandIn {
         public DeviceList GetProcessedDevices(int skip, int take, int page, int pageSize) => Page(devices.Where(d => processed.Contains(d.ServiceTag)), skip, take);
 
         public DeviceList GetProcessedDevicesForGroup(int skip, int take, int page, int pageSize, int groupId) {
-            string[] members = FindGroup(groupId)?.ServiceTags ?? new string[0];
+            string[] members = GroupMembers(groupId);
             return Page(devices.Where(d => processed.Contains(d.ServiceTag) && members.Contains(d.ServiceTag)), skip, take);
         }
 
@@ -299,7 +301,7 @@ namespace PhomePluginWCFServiceStandIn {
             ["GroupCount"] = groups.Count.ToString(), ["DeviceCount"] = devices.Length.ToString() };
 
         public GroupAssetsDeviceModel[] GetDeviceTypesForDevicesinGroup(long groupId) {
-            string[] members = FindGroup(groupId)?.ServiceTags ?? new string[0];
+            string[] members = GroupMembers(groupId);
             return devices.Where(d => members.Contains(d.ServiceTag)).GroupBy(d => d.CredentialType)
                 .Select(g => new GroupAssetsDeviceModel { CredentialType = g.Key, DeviceCount = g.Count() }).ToArray();
         }
