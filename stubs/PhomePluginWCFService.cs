@@ -56,7 +56,10 @@ namespace PhomePluginWCFServiceStandIn {
 
         private GroupInformation FindGroup(long groupId) => groups.Find(g => g.GroupId == groupId);
 
-        private string[] GroupMembers(long groupId) => FindGroup(groupId)?.ServiceTags ?? new string[0];
+        private IEnumerable<Device> GroupDevices(long groupId) {
+            string[] members = FindGroup(groupId)?.ServiceTags ?? new string[0];
+            return devices.Where(d => members.Contains(d.ServiceTag));
+        }
 
         private static DeviceGroupTestResult GroupResult(DeviceGroupErrorCode code, int groupId = 0) => new DeviceGroupTestResult { ErrorCode = code, GroupId = groupId };
 
@@ -231,10 +234,7 @@ namespace PhomePluginWCFServiceStandIn {
 
         public DeviceList GetProcessedDevices(int skip, int take, int page, int pageSize) => Page(devices.Where(d => processed.Contains(d.ServiceTag)), skip, take);
 
-        public DeviceList GetProcessedDevicesForGroup(int skip, int take, int page, int pageSize, int groupId) {
-            string[] members = GroupMembers(groupId);
-            return Page(devices.Where(d => processed.Contains(d.ServiceTag) && members.Contains(d.ServiceTag)), skip, take);
-        }
+        public DeviceList GetProcessedDevicesForGroup(int skip, int take, int page, int pageSize, int groupId) => Page(GroupDevices(groupId).Where(d => processed.Contains(d.ServiceTag)), skip, take);
 
         public Dictionary<string, string> ExecuteRunDiagnosticsJob(string deviceServiceTag) {
             string reason = FindDevice(deviceServiceTag) == null ? "unknown device" : diagnosticsEnabled ? null : "diagnostics are disabled";
@@ -300,11 +300,8 @@ namespace PhomePluginWCFServiceStandIn {
         public Dictionary<string, string> GetGroupAndDeviceCounts() => new Dictionary<string, string> {
             ["GroupCount"] = groups.Count.ToString(), ["DeviceCount"] = devices.Length.ToString() };
 
-        public GroupAssetsDeviceModel[] GetDeviceTypesForDevicesinGroup(long groupId) {
-            string[] members = GroupMembers(groupId);
-            return devices.Where(d => members.Contains(d.ServiceTag)).GroupBy(d => d.CredentialType)
-                .Select(g => new GroupAssetsDeviceModel { CredentialType = g.Key, DeviceCount = g.Count() }).ToArray();
-        }
+        public GroupAssetsDeviceModel[] GetDeviceTypesForDevicesinGroup(long groupId) => GroupDevices(groupId).GroupBy(d => d.CredentialType)
+            .Select(g => new GroupAssetsDeviceModel { CredentialType = g.Key, DeviceCount = g.Count() }).ToArray();
 
         public DeviceGroupTestResult UpdateGroupContactDetails(long groupId, CustomerHeaderType customerInfo) {
             if (FindGroup(groupId) == null) return GroupResult(DeviceGroupErrorCode.UnknownError);
